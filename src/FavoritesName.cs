@@ -159,7 +159,7 @@ namespace ff {
         
         /// <summary>
         /// Confirms the dialog. When the edit labels are shown, it rebuilds textBox2 from all
-        /// fourteen entries, each ending in "\n".
+        /// fifteen entries, each ending in "\n".
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -170,9 +170,9 @@ namespace ff {
             // DialogResult is set before Close so the caller reads OK even when the names are not
             // gathered.
             base.DialogResult = DialogResult.OK;
-            // Stepping SelectedIndex through 0 to 13 needs at least fourteen items, or it throws.
+            // Stepping SelectedIndex through 0 to 14 needs at least fifteen items, or it throws.
             // Each step also fires comboBox1_SelectedIndexChanged, so textBox1 ends up holding
-            // entry 13 and the drop-down is hidden.
+            // entry 14 and the drop-down is hidden.
             if (this.label4.Visible == label) {
                 int num = 0;
                 do {
@@ -180,7 +180,7 @@ namespace ff {
                     this.textBox2.Text = this.textBox2.Text + this.comboBox1.SelectedItem.ToString() + "\n";
                     num++;
                 }
-                while (num < 14);
+                while (num < 15);
             }
             base.Close();
         }
@@ -216,7 +216,7 @@ namespace ff {
             if (index > -1)
             {
                 // The entry is replaced with an empty string rather than removed, so the count and
-                // every other index stay fixed for the fourteen-line output.
+                // every other index stay fixed for the fifteen-line output.
                 this.comboBox1.Items.RemoveAt(index);
                 this.comboBox1.Items.Insert(index, "");
                 this.textBox1.Text = "";

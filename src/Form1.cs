@@ -206,7 +206,7 @@ namespace ff
         }
 
         /// <summary>
-        /// Builds all controls. Recent and favourite name items get no text here, so they start
+        /// Builds all controls. Recent and favourite name items get an empty Text, so they start
         /// empty, and empty is how the add routines find a free slot. Their hidden path twins start
         /// as an ideographic space. The Flash control's initial settings come from the OcxState
         /// resource.
@@ -399,33 +399,43 @@ namespace ff
             開くToolStripMenuItem.Click += new EventHandler(開くToolStripMenuItem_Click);
             toolStripMenuItem2.Name = "toolStripMenuItem2";
             toolStripMenuItem2.Size = new Size(69, 22);
+            toolStripMenuItem2.Text = "";
             toolStripMenuItem2.Click += new EventHandler(toolStripMenuItem2_Click);
             toolStripMenuItem3.Name = "toolStripMenuItem3";
             toolStripMenuItem3.Size = new Size(69, 22);
+            toolStripMenuItem3.Text = "";
             toolStripMenuItem3.Click += new EventHandler(toolStripMenuItem3_Click);
             toolStripMenuItem4.Name = "toolStripMenuItem4";
             toolStripMenuItem4.Size = new Size(69, 22);
+            toolStripMenuItem4.Text = "";
             toolStripMenuItem4.Click += new EventHandler(toolStripMenuItem4_Click_1);
             toolStripMenuItem5.Name = "toolStripMenuItem5";
             toolStripMenuItem5.Size = new Size(69, 22);
+            toolStripMenuItem5.Text = "";
             toolStripMenuItem5.Click += new EventHandler(toolStripMenuItem5_Click);
             toolStripMenuItem6.Name = "toolStripMenuItem6";
             toolStripMenuItem6.Size = new Size(69, 22);
+            toolStripMenuItem6.Text = "";
             toolStripMenuItem6.Click += new EventHandler(toolStripMenuItem6_Click);
             toolStripMenuItem7.Name = "toolStripMenuItem7";
             toolStripMenuItem7.Size = new Size(69, 22);
+            toolStripMenuItem7.Text = "";
             toolStripMenuItem7.Click += new EventHandler(toolStripMenuItem7_Click);
             toolStripMenuItem8.Name = "toolStripMenuItem8";
             toolStripMenuItem8.Size = new Size(69, 22);
+            toolStripMenuItem8.Text = "";
             toolStripMenuItem8.Click += new EventHandler(toolStripMenuItem8_Click);
             toolStripMenuItem9.Name = "toolStripMenuItem9";
             toolStripMenuItem9.Size = new Size(69, 22);
+            toolStripMenuItem9.Text = "";
             toolStripMenuItem9.Click += new EventHandler(toolStripMenuItem9_Click);
             toolStripMenuItem10.Name = "toolStripMenuItem10";
             toolStripMenuItem10.Size = new Size(69, 22);
+            toolStripMenuItem10.Text = "";
             toolStripMenuItem10.Click += new EventHandler(toolStripMenuItem10_Click);
             toolStripMenuItem11.Name = "toolStripMenuItem11";
             toolStripMenuItem11.Size = new Size(69, 22);
+            toolStripMenuItem11.Text = "";
             toolStripMenuItem11.Click += new EventHandler(toolStripMenuItem11_Click);
             お気に入りToolStripMenuItem1.DropDownItems.AddRange(new ToolStripItem[]
             {
@@ -471,48 +481,63 @@ namespace ff
             toolStripSeparator7.Size = new Size(293, 6);
             toolStripMenuItem23.Name = "toolStripMenuItem23";
             toolStripMenuItem23.Size = new Size(296, 24);
+            toolStripMenuItem23.Text = "";
             toolStripMenuItem23.Click += new EventHandler(toolStripMenuItem23_Click);
             toolStripMenuItem24.Name = "toolStripMenuItem24";
             toolStripMenuItem24.Size = new Size(296, 24);
+            toolStripMenuItem24.Text = "";
             toolStripMenuItem24.Click += new EventHandler(toolStripMenuItem24_Click);
             toolStripMenuItem25.Name = "toolStripMenuItem25";
             toolStripMenuItem25.Size = new Size(296, 24);
+            toolStripMenuItem25.Text = "";
             toolStripMenuItem25.Click += new EventHandler(toolStripMenuItem25_Click);
             toolStripMenuItem26.Name = "toolStripMenuItem26";
             toolStripMenuItem26.Size = new Size(296, 24);
+            toolStripMenuItem26.Text = "";
             toolStripMenuItem26.Click += new EventHandler(toolStripMenuItem26_Click);
             toolStripMenuItem27.Name = "toolStripMenuItem27";
             toolStripMenuItem27.Size = new Size(296, 24);
+            toolStripMenuItem27.Text = "";
             toolStripMenuItem27.Click += new EventHandler(toolStripMenuItem27_Click);
             toolStripMenuItem28.Name = "toolStripMenuItem28";
             toolStripMenuItem28.Size = new Size(296, 24);
+            toolStripMenuItem28.Text = "";
             toolStripMenuItem28.Click += new EventHandler(toolStripMenuItem28_Click);
             toolStripMenuItem29.Name = "toolStripMenuItem29";
             toolStripMenuItem29.Size = new Size(296, 24);
+            toolStripMenuItem29.Text = "";
             toolStripMenuItem29.Click += new EventHandler(toolStripMenuItem29_Click);
             toolStripMenuItem30.Name = "toolStripMenuItem30";
             toolStripMenuItem30.Size = new Size(296, 24);
+            toolStripMenuItem30.Text = "";
             toolStripMenuItem30.Click += new EventHandler(toolStripMenuItem30_Click);
             toolStripMenuItem31.Name = "toolStripMenuItem31";
             toolStripMenuItem31.Size = new Size(296, 24);
+            toolStripMenuItem31.Text = "";
             toolStripMenuItem31.Click += new EventHandler(toolStripMenuItem31_Click);
             toolStripMenuItem32.Name = "toolStripMenuItem32";
             toolStripMenuItem32.Size = new Size(296, 24);
+            toolStripMenuItem32.Text = "";
             toolStripMenuItem32.Click += new EventHandler(toolStripMenuItem32_Click);
             toolStripMenuItem33.Name = "toolStripMenuItem33";
             toolStripMenuItem33.Size = new Size(296, 24);
+            toolStripMenuItem33.Text = "";
             toolStripMenuItem33.Click += new EventHandler(toolStripMenuItem33_Click);
             toolStripMenuItem34.Name = "toolStripMenuItem34";
             toolStripMenuItem34.Size = new Size(296, 24);
+            toolStripMenuItem34.Text = "";
             toolStripMenuItem34.Click += new EventHandler(toolStripMenuItem34_Click);
             toolStripMenuItem35.Name = "toolStripMenuItem35";
             toolStripMenuItem35.Size = new Size(296, 24);
+            toolStripMenuItem35.Text = "";
             toolStripMenuItem35.Click += new EventHandler(toolStripMenuItem35_Click);
             toolStripMenuItem37.Name = "toolStripMenuItem37";
             toolStripMenuItem37.Size = new Size(296, 24);
+            toolStripMenuItem37.Text = "";
             toolStripMenuItem37.Click += new EventHandler(toolStripMenuItem37_Click);
             toolStripMenuItem36.Name = "toolStripMenuItem36";
             toolStripMenuItem36.Size = new Size(296, 24);
+            toolStripMenuItem36.Text = "";
             toolStripMenuItem36.Click += new EventHandler(toolStripMenuItem36_Click);
             toolStripSeparator8.Name = "toolStripSeparator8";
             toolStripSeparator8.Size = new Size(293, 6);
@@ -1241,12 +1266,12 @@ namespace ff
 
         private void 最前面ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.TopLevel = true;
+            this.TopMost = true;
         }
 
         private void 最前面の解除ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.TopLevel = false;
+            this.TopMost = false;
         }
 
         private void 画面の拡大ToolStripMenuItem1_Click(object sender, EventArgs e)
