@@ -1,3 +1,6 @@
+// Windows Forms under Mono paints through one native library that is not safe across threads.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ff.Tests
 {
     using System;
@@ -105,6 +108,16 @@ namespace ff.Tests
         }
 
         /// <summary>
+        /// The window state the form was last given, until it handles its next message: Mono's
+        /// WindowState asks the X server, which keeps no maximized state without a window manager,
+        /// and the form takes that answer as its own.
+        /// </summary>
+        public FormWindowState State
+        {
+            get { return (FormWindowState)typeof(Form).GetField("window_state", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this.Form); }
+        }
+
+        /// <summary>
         /// Answers the boxes about to open, one step each, in order: each step is run on the newest
         /// shown form other than the main window, once that is a form no step has had yet.
         /// </summary>
@@ -117,18 +130,22 @@ namespace ff.Tests
             timer.Tick += (sender, e) =>
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != this.Form && f.Visible);
-                if (top == null || top == last || queue.Count == 0)
+                if (queue.Count == 0)
+                {
+                    // Ticks until the last box is gone: a modal loop notices its result at a message.
+                    if (top == null)
+                    {
+                        timer.Stop();
+                    }
+                    return;
+                }
+                if (top == null || top == last)
                 {
                     return;
                 }
                 last = top;
-                Action<Form> step = queue.Dequeue();
-                if (queue.Count == 0)
-                {
-                    timer.Stop();
-                }
                 // Run after this tick, so that a box the step opens runs its own loop outside it.
-                top.BeginInvoke(step, top);
+                top.BeginInvoke(queue.Dequeue(), top);
             };
             timer.Start();
         }
