@@ -120,40 +120,38 @@ namespace AxShockwaveFlashObjects
             {
                 return 0;
             }
-            using (Stream file = File.OpenRead(path))
+            try
             {
-                byte[] head = new byte[8];
-                if (!ReadFully(file, head))
+                using (Stream file = File.OpenRead(path))
                 {
-                    return 0;
+                    byte[] head = new byte[8];
+                    if (!ReadFully(file, head))
+                    {
+                        return 0;
+                    }
+                    string signature = new string(new char[] { (char)head[0], (char)head[1], (char)head[2] });
+                    Stream body = file;
+                    if (signature == "CWS")
+                    {
+                        // Past the two-byte zlib header the body is plain deflate.
+                        file.ReadByte();
+                        file.ReadByte();
+                        body = new DeflateStream(file, CompressionMode.Decompress);
+                    }
+                    else if (signature != "FWS")
+                    {
+                        return 0;
+                    }
+                    // The stage RECT: five bits give the width of its four fields. The frame rate
+                    // (two bytes) and the frame count (two bytes, little-endian) follow it.
+                    int first = body.ReadByte();
+                    byte[] rest = new byte[(5 + 4 * (first >> 3) + 7) / 8 - 1 + 4];
+                    return first >= 0 && ReadFully(body, rest) ? rest[rest.Length - 2] | (rest[rest.Length - 1] << 8) : 0;
                 }
-                string signature = new string(new char[] { (char)head[0], (char)head[1], (char)head[2] });
-                Stream body = file;
-                if (signature == "CWS")
-                {
-                    // Past the two-byte zlib header the body is plain deflate.
-                    file.ReadByte();
-                    file.ReadByte();
-                    body = new DeflateStream(file, CompressionMode.Decompress);
-                }
-                else if (signature != "FWS")
-                {
-                    return 0;
-                }
-                // The stage RECT: five bits give the width of its four fields. The frame rate
-                // (two bytes) and the frame count (two bytes, little-endian) follow it.
-                int first = body.ReadByte();
-                if (first < 0)
-                {
-                    return 0;
-                }
-                int rectBytes = (5 + 4 * (first >> 3) + 7) / 8;
-                byte[] rest = new byte[rectBytes - 1 + 4];
-                if (!ReadFully(body, rest))
-                {
-                    return 0;
-                }
-                return rest[rest.Length - 2] | (rest[rest.Length - 1] << 8);
+            }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is InvalidDataException)
+            {
+                return 0;
             }
         }
 

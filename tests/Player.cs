@@ -61,7 +61,7 @@ namespace ff.Tests
                 }
                 finally
                 {
-                    player.Form.Dispose();
+                    player.Form?.Dispose();
                     Directory.SetCurrentDirectory(before);
                     Directory.Delete(player.Dir, true);
                 }
