@@ -2,7 +2,6 @@ namespace ff.Tests
 {
     using System.Collections.Generic;
     using System.Linq;
-    using System.Windows.Forms;
     using Xunit;
 
     public class FavouriteTests
