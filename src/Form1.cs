@@ -842,6 +842,8 @@ namespace ff
             this.openFileDialog1.FileName = "openFileDialog1";
             openFileDialog1.Filter = "FlashGameファイル(*.swf)|*.swf|すべてのファイル(*.*)|*.*";
             openFileDialog1.Title = "PlayするFlashファイルを選択してください♪";
+            // Puts the working directory back after the dialog, so item.cfg stays where it was read.
+            this.openFileDialog1.RestoreDirectory = true;
             richTextBox1.Anchor = ((AnchorStyles)(((AnchorStyles.Left | AnchorStyles.Right)|AnchorStyles.Top)));
             richTextBox1.BackColor = Color.MidnightBlue;
             richTextBox1.BorderStyle = BorderStyle.FixedSingle;
@@ -967,9 +969,7 @@ namespace ff
             }
             catch (Exception file)
             {
-              // Messages go to the console, which a Windows Forms program normally does not show.
-              Console.WriteLine("The file could not be read:");
-              Console.WriteLine(file.Message);
+              MessageBox.Show("The file could not be written:\n" + file.Message, "item.cfg");
             }
         }
 
@@ -1189,8 +1189,8 @@ namespace ff
 
     private void 画面の中央表示ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Same alignment value that the Flash reset item applies.
-            this.axShockwaveFlash1.SAlign = "T";
+            // An empty alignment centres the movie.
+            this.axShockwaveFlash1.SAlign = "";
         }
 
         private void 画面中ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1212,22 +1212,22 @@ namespace ff
 
         private void 表示ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.axShockwaveFlash1.CtlScale = "ShowAll";
+            this.axShockwaveFlash1.CtlScale = "NoScale";
         }
 
         private void すべて表示ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.axShockwaveFlash1.CtlScale = "ExactFit";
+            this.axShockwaveFlash1.CtlScale = "ShowAll";
         }
 
         private void 縦横比を変えてフィットさせるToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.axShockwaveFlash1.CtlScale = "NoBorder";
+            this.axShockwaveFlash1.CtlScale = "ExactFit";
         }
 
         private void 縦横比を変えずにフィットさせるToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.axShockwaveFlash1.CtlScale = "NoScale";
+            this.axShockwaveFlash1.CtlScale = "NoBorder";
         }
 
         private void flash設定リセットToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1276,17 +1276,17 @@ namespace ff
 
         private void 画面の拡大ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // 940×710 is 1.4 times the designer's 670×506, not exactly double. The Flash area then
-            // becomes 940×684, because the menu strip takes 26 pixels.
-            Size size = new Size(940, 710);
+            // 1340×1012 is double the designer's 670×506. The Flash area then becomes 1340×986,
+            // because the menu strip takes 26 pixels.
+            Size size = new Size(1340, 1012);
             this.ClientSize = size;
 
         }
 
         private void 画面の縮小ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // 470×355 is half of the 940×710 used by the larger-size item.
-            Size size = new Size(470, 355);
+            // 335×253 is half of the designer's 670×506.
+            Size size = new Size(335, 253);
             this.ClientSize = size;
         }
 

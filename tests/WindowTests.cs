@@ -47,9 +47,9 @@ namespace ff.Tests
             Player.Run(null, p =>
             {
                 p.Click("画面の縮小ToolStripMenuItem");
-                Assert.Equal(new Size(470, 355), p.Form.ClientSize);
+                Assert.Equal(new Size(335, 253), p.Form.ClientSize);
                 p.Click("画面の拡大ToolStripMenuItem1");
-                Assert.Equal(new Size(940, 710), p.Form.ClientSize);
+                Assert.Equal(new Size(1340, 1012), p.Form.ClientSize);
                 p.Click("元の画面のサイズToolStripMenuItem");
                 Assert.Equal(new Size(670, 506), p.Form.ClientSize);
             });
