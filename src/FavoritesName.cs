@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data.SqlClient;
-using System.Data.OleDb;
 using System.Runtime.ExceptionServices;
 
 namespace ff {
@@ -20,15 +18,15 @@ namespace ff {
         private Container components;
 
         public FavoritesName() {
-            bool flagAbortedConstruction = false;
+            bool initialized = false;
             try {
                 this.InitializeComponent();
-                flagAbortedConstruction = true;
+                initialized = true;
             }
             finally {
                 // Disposes the form only when InitializeComponent threw; the flag is set just
                 // after it succeeds.
-                if (!flagAbortedConstruction) {
+                if (!initialized) {
                     base.Dispose(true);
                 }
             }
@@ -36,9 +34,8 @@ namespace ff {
 
         private void DisposeComponents()
         {
-            Container components = this.components;
-            if (components != null) {
-                components.Dispose();
+            if (this.components != null) {
+                this.components.Dispose();
             }
         }
        
@@ -104,8 +101,7 @@ namespace ff {
             this.label2.Visible = false;
             this.label2.Click += new EventHandler(this.label2_Click);
             this.label3.AutoSize = true;
-            Color control = SystemColors.Control;
-            this.label3.BackColor = control;
+            this.label3.BackColor = SystemColors.Control;
             this.label3.BorderStyle = BorderStyle.Fixed3D;
             this.label3.Font = new Font("MS UI Gothic", 10f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
             this.label3.Location = new Point(0x5c, 60);
@@ -163,7 +159,6 @@ namespace ff {
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            bool label = true;
             this.textBox2.Text = "";
             this.comboBox1.SelectedItem = this.comboBox1.Text;
 
@@ -173,7 +168,7 @@ namespace ff {
             // Stepping SelectedIndex through 0 to 14 needs at least fifteen items, or it throws.
             // Each step also fires comboBox1_SelectedIndexChanged, so textBox1 ends up holding
             // entry 14 and the drop-down is hidden.
-            if (this.label4.Visible == label) {
+            if (this.label4.Visible) {
                 int num = 0;
                 do {
                     this.comboBox1.SelectedIndex = num;
@@ -220,8 +215,7 @@ namespace ff {
                 this.comboBox1.Items.RemoveAt(index);
                 this.comboBox1.Items.Insert(index, "");
                 this.textBox1.Text = "";
-                int num = index;
-                MessageBox.Show("登録名を削除します: " + item.ToString() + "\n" + "Index　No: " + num.ToString());
+                MessageBox.Show("登録名を削除します: " + item.ToString() + "\n" + "Index　No: " + index.ToString());
             }
             this.comboBox1.Visible = true;
             this.comboBox1.Text = "\t---- ファイルを選択して下さい ---";
@@ -239,8 +233,7 @@ namespace ff {
                 // position.
                 this.comboBox1.Items.RemoveAt(index);
                 this.comboBox1.Items.Insert(index, this.textBox1.Text);
-                int num = index;
-                MessageBox.Show("名前を変更します: " + this.textBox1.Text + "\n" + "Index　No: " + num.ToString());
+                MessageBox.Show("名前を変更します: " + this.textBox1.Text + "\n" + "Index　No: " + index.ToString());
             }
             this.comboBox1.Visible = true;
             this.comboBox1.Text = "\t---- ファイルを選択して下さい ---";
@@ -249,9 +242,9 @@ namespace ff {
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose(bool e)
+        protected override void Dispose(bool disposing)
         {
-            if (e)
+            if (disposing)
             {
                 try
                 {
