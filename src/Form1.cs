@@ -198,10 +198,9 @@ namespace ff
 
         private void DisposeComponents()
         {
-            IContainer components = this.components;
-            if (components != null)
+            if (this.components != null)
             {
-                components.Dispose();
+                this.components.Dispose();
             }
         }
 
@@ -916,10 +915,7 @@ namespace ff
         /// </summary>
         private void axShockwaveFlash1_FSCommand(object sender, _IShockwaveFlashEvents_FSCommandEvent e)
         {
-            string str2;
-            string command = e.command;
-            str2 = e.args;
-            MessageBox.Show(string.Format("Command = [{0}], Args = [{1}]", command, str2), "FSCommand");
+            MessageBox.Show(string.Format("Command = [{0}], Args = [{1}]", e.command, e.args), "FSCommand");
         }
 
         /// <summary>
@@ -990,7 +986,6 @@ namespace ff
                 string str = null;
                 string[] stringArray = null;
                 string str2 = null;
-                char[] chArray;
                 // Both top.swf and item.cfg are resolved against the working directory. Starting
                 // the program from another folder finds neither.
                 String ss = System.IO.Directory.GetCurrentDirectory();
@@ -1014,11 +1009,10 @@ namespace ff
                     {
                         break;
                     }
-                    chArray = new char[] { ',' };
                     // Only the first two comma-separated pieces are used. A line without a comma,
                     // including a blank line, makes stringArray[1] throw. The catch then stops
                     // reading and keeps the slots already filled.
-                    stringArray = str.Split(chArray);
+                    stringArray = str.Split(',');
                     str2 = stringArray[0];
                     str = stringArray[1];
                     // Lines after the 25th match no case, so a no longer grows and they are
@@ -1278,23 +1272,20 @@ namespace ff
         {
             // 1340×1012 is double the designer's 670×506. The Flash area then becomes 1340×986,
             // because the menu strip takes 26 pixels.
-            Size size = new Size(1340, 1012);
-            this.ClientSize = size;
+            this.ClientSize = new Size(1340, 1012);
 
         }
 
         private void 画面の縮小ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // 335×253 is half of the designer's 670×506.
-            Size size = new Size(335, 253);
-            this.ClientSize = size;
+            this.ClientSize = new Size(335, 253);
         }
 
         private void 元の画面のサイズToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Same as the designer ClientSize, so this returns to the starting layout.
-            Size size = new Size(670, 506);
-            this.ClientSize = size;
+            this.ClientSize = new Size(670, 506);
         }
 
         private void 解像度６４０４００ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1581,10 +1572,8 @@ namespace ff
             FavoritesName1.textBox1.Text = label2.Text;
             // These fixed positions lay out the dialog's two buttons for this use. The edit item
             // leaves them where they are.
-            Point po1 = new Point(57, 65);
-            FavoritesName1.button1.Location = po1;
-            Point po2 = new Point(227, 65);
-            FavoritesName1.button2.Location = po2;
+            FavoritesName1.button1.Location = new Point(57, 65);
+            FavoritesName1.button2.Location = new Point(227, 65);
             FavoritesName1.ShowDialog();
 
             if (DialogResult.OK == FavoritesName1.DialogResult)
@@ -1856,11 +1845,9 @@ namespace ff
             // choosing a button.
             if (DialogResult.Cancel != FavoritesName1.DialogResult)
             {
-                // The array created here is replaced at once by the Lines array. From here on the
-                // code indexes line[0] to line[14] directly, so textBox2 must hold at least 15
-                // lines or the indexing throws.
-                String[] line = new String[FavoritesName1.textBox2.Lines.Length];
-                line = FavoritesName1.textBox2.Lines;
+                // From here on the code indexes line[0] to line[14] directly, so textBox2 must hold
+                // at least 15 lines or the indexing throws.
+                String[] line = FavoritesName1.textBox2.Lines;
                 // Empty line: the name and its paired path are both cleared, freeing the slot for
                 // the register item. Non-empty line: only the name changes and the stored path is
                 // kept.
