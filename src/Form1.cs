@@ -157,18 +157,18 @@ namespace ff
 
         public Form1()
         {
-            // The flag stays false if InitializeComponent throws. The finally block then disposes
-            // the partly built form, including the ActiveX host, before the exception leaves the
-            // constructor.
-            bool flag = false;
+            // initialized stays false if InitializeComponent throws. The finally block then
+            // disposes the partly built form, including the ActiveX host, before the exception
+            // leaves the constructor.
+            bool initialized = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
+                initialized = true;
             }
             finally
             {
-                if (!flag)
+                if (!initialized)
                 {
                     base.Dispose(true);
                 }
@@ -407,7 +407,7 @@ namespace ff
             toolStripMenuItem4.Name = "toolStripMenuItem4";
             toolStripMenuItem4.Size = new Size(69, 22);
             toolStripMenuItem4.Text = "";
-            toolStripMenuItem4.Click += new EventHandler(toolStripMenuItem4_Click_1);
+            toolStripMenuItem4.Click += new EventHandler(toolStripMenuItem4_Click);
             toolStripMenuItem5.Name = "toolStripMenuItem5";
             toolStripMenuItem5.Size = new Size(69, 22);
             toolStripMenuItem5.Text = "";
@@ -929,9 +929,9 @@ namespace ff
             {
                 // This is the working directory, not necessarily the program's folder. Form1_Load
                 // reads from the same place, so the two must stay matched.
-                String ss = System.IO.Directory.GetCurrentDirectory();
+                String directory = System.IO.Directory.GetCurrentDirectory();
 
-                System.IO.StreamWriter file = new System.IO.StreamWriter(ss + "/item.cfg");
+                System.IO.StreamWriter file = new System.IO.StreamWriter(directory + "/item.cfg");
                 file.WriteLine(toolStripMenuItem2.Text + ","+toolStripMenuItem12.Text);
                 file.WriteLine(toolStripMenuItem3.Text + "," + toolStripMenuItem13.Text);
                 file.WriteLine(toolStripMenuItem4.Text + "," + toolStripMenuItem14.Text);
@@ -963,9 +963,9 @@ namespace ff
                 file.Close();
                 Application.Exit();
             }
-            catch (Exception file)
+            catch (Exception exception)
             {
-              MessageBox.Show("The file could not be written:\n" + file.Message, "item.cfg");
+              MessageBox.Show("The file could not be written:\n" + exception.Message, "item.cfg");
             }
         }
 
@@ -982,15 +982,16 @@ namespace ff
         {
             try
             {
-                int a = 1;
-                string str = null;
-                string[] stringArray = null;
-                string str2 = null;
+                int lineNumber = 1;
+                string line = null;
+                string[] fields = null;
+                string name = null;
+                string path = null;
                 // Both top.swf and item.cfg are resolved against the working directory. Starting
                 // the program from another folder finds neither.
-                String ss = System.IO.Directory.GetCurrentDirectory();
+                String directory = System.IO.Directory.GetCurrentDirectory();
 
-                this.richTextBox1.Text = "file:///"+ ss+ "/top.swf";
+                this.richTextBox1.Text = "file:///"+ directory+ "/top.swf";
                 this.richTextBox1.DetectUrls = true;
 
                 // The start movie is loaded before the settings file is read. A failure while
@@ -998,175 +999,176 @@ namespace ff
                 this.axShockwaveFlash1.Movie = this.richTextBox1.Text;
                 this.axShockwaveFlash1.Play();
 
-                StreamReader reader = new StreamReader(ss+"/item.cfg");
-                // a counts the lines that were stored, starting at 1, and the switch uses a - 1 as
-                // a zero-based slot number. Cases 0 to 9 fill recent slots 2 to 11 and cases 10 to
-                // 24 (0x18) fill favourites 23 to 37, the same order the exit handler writes.
+                StreamReader reader = new StreamReader(directory+"/item.cfg");
+                // lineNumber counts the lines that were stored, starting at 1, and the switch uses
+                // lineNumber - 1 as a zero-based slot number. Cases 0 to 9 fill recent slots 2 to
+                // 11 and cases 10 to 24 (0x18) fill favourites 23 to 37, the same order the exit
+                // handler writes.
                 while (true)
                 {
-                    str = reader.ReadLine();
-                    if (str == null)
+                    line = reader.ReadLine();
+                    if (line == null)
                     {
                         break;
                     }
                     // Only the first two comma-separated pieces are used. A line without a comma,
-                    // including a blank line, makes stringArray[1] throw. The catch then stops
+                    // including a blank line, makes fields[1] throw. The catch then stops
                     // reading and keeps the slots already filled.
-                    stringArray = str.Split(',');
-                    str2 = stringArray[0];
-                    str = stringArray[1];
-                    // Lines after the 25th match no case, so a no longer grows and they are
-                    // skipped.
-                    switch (a-1)
+                    fields = line.Split(',');
+                    name = fields[0];
+                    path = fields[1];
+                    // Lines after the 25th match no case, so lineNumber no longer grows and they
+                    // are skipped.
+                    switch (lineNumber - 1)
                     {
                         case 0:
-                            this.toolStripMenuItem2.Text = str2;
-                            this.toolStripMenuItem12.Text = str;
-                            a++;
+                            this.toolStripMenuItem2.Text = name;
+                            this.toolStripMenuItem12.Text = path;
+                            lineNumber++;
                             break;
 
                         case 1:
-                            this.toolStripMenuItem3.Text = str2;
-                            this.toolStripMenuItem13.Text = str;
-                            a++;
+                            this.toolStripMenuItem3.Text = name;
+                            this.toolStripMenuItem13.Text = path;
+                            lineNumber++;
                             break;
 
                         case 2:
-                            this.toolStripMenuItem4.Text = str2;
-                            this.toolStripMenuItem14.Text = str;
-                            a++;
+                            this.toolStripMenuItem4.Text = name;
+                            this.toolStripMenuItem14.Text = path;
+                            lineNumber++;
                             break;
 
                         case 3:
-                            this.toolStripMenuItem5.Text = str2;
-                            this.toolStripMenuItem15.Text = str;
-                            a++;
+                            this.toolStripMenuItem5.Text = name;
+                            this.toolStripMenuItem15.Text = path;
+                            lineNumber++;
                             break;
 
                         case 4:
-                            this.toolStripMenuItem6.Text = str2;
-                            this.toolStripMenuItem16.Text = str;
-                            a++;
+                            this.toolStripMenuItem6.Text = name;
+                            this.toolStripMenuItem16.Text = path;
+                            lineNumber++;
                             break;
 
                         case 5:
-                            this.toolStripMenuItem7.Text = str2;
-                            this.toolStripMenuItem17.Text = str;
-                            a++;
+                            this.toolStripMenuItem7.Text = name;
+                            this.toolStripMenuItem17.Text = path;
+                            lineNumber++;
                             break;
 
                         case 6:
-                            this.toolStripMenuItem8.Text = str2;
-                            this.toolStripMenuItem18.Text = str;
-                            a++;
+                            this.toolStripMenuItem8.Text = name;
+                            this.toolStripMenuItem18.Text = path;
+                            lineNumber++;
                             break;
 
                         case 7:
-                            this.toolStripMenuItem9.Text = str2;
-                            this.toolStripMenuItem19.Text = str;
-                            a++;
+                            this.toolStripMenuItem9.Text = name;
+                            this.toolStripMenuItem19.Text = path;
+                            lineNumber++;
                             break;
 
                         case 8:
-                            this.toolStripMenuItem10.Text = str2;
-                            this.toolStripMenuItem20.Text = str;
-                            a++;
+                            this.toolStripMenuItem10.Text = name;
+                            this.toolStripMenuItem20.Text = path;
+                            lineNumber++;
                             break;
 
                         case 9:
-                            this.toolStripMenuItem11.Text = str2;
-                            this.toolStripMenuItem21.Text = str;
-                            a++;
+                            this.toolStripMenuItem11.Text = name;
+                            this.toolStripMenuItem21.Text = path;
+                            lineNumber++;
                             break;
 
                         case 10:
-                            this.toolStripMenuItem23.Text = str2;
-                            this.toolStripMenuItem38.Text = str;
-                            a++;
+                            this.toolStripMenuItem23.Text = name;
+                            this.toolStripMenuItem38.Text = path;
+                            lineNumber++;
                             break;
 
                         case 11:
-                            this.toolStripMenuItem24.Text = str2;
-                            this.toolStripMenuItem39.Text = str;
-                            a++;
+                            this.toolStripMenuItem24.Text = name;
+                            this.toolStripMenuItem39.Text = path;
+                            lineNumber++;
                             break;
 
                         case 12:
-                            this.toolStripMenuItem25.Text = str2;
-                            this.toolStripMenuItem40.Text = str;
-                            a++;
+                            this.toolStripMenuItem25.Text = name;
+                            this.toolStripMenuItem40.Text = path;
+                            lineNumber++;
                             break;
 
                         case 13:
-                            this.toolStripMenuItem26.Text = str2;
-                            this.toolStripMenuItem41.Text = str;
-                            a++;
+                            this.toolStripMenuItem26.Text = name;
+                            this.toolStripMenuItem41.Text = path;
+                            lineNumber++;
                             break;
 
                         case 14:
-                            this.toolStripMenuItem27.Text = str2;
-                            this.toolStripMenuItem42.Text = str;
-                            a++;
+                            this.toolStripMenuItem27.Text = name;
+                            this.toolStripMenuItem42.Text = path;
+                            lineNumber++;
                             break;
 
                         case 15:
-                            this.toolStripMenuItem28.Text = str2;
-                            this.toolStripMenuItem43.Text = str;
-                            a++;
+                            this.toolStripMenuItem28.Text = name;
+                            this.toolStripMenuItem43.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x10:
-                            this.toolStripMenuItem29.Text = str2;
-                            this.toolStripMenuItem44.Text = str;
-                            a++;
+                            this.toolStripMenuItem29.Text = name;
+                            this.toolStripMenuItem44.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x11:
-                            this.toolStripMenuItem30.Text = str2;
-                            this.toolStripMenuItem45.Text = str;
-                            a++;
+                            this.toolStripMenuItem30.Text = name;
+                            this.toolStripMenuItem45.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x12:
-                            this.toolStripMenuItem31.Text = str2;
-                            this.toolStripMenuItem46.Text = str;
-                            a++;
+                            this.toolStripMenuItem31.Text = name;
+                            this.toolStripMenuItem46.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x13:
-                            this.toolStripMenuItem32.Text = str2;
-                            this.toolStripMenuItem47.Text = str;
-                            a++;
+                            this.toolStripMenuItem32.Text = name;
+                            this.toolStripMenuItem47.Text = path;
+                            lineNumber++;
                             break;
 
                         case 20:
-                            this.toolStripMenuItem33.Text = str2;
-                            this.toolStripMenuItem48.Text = str;
-                            a++;
+                            this.toolStripMenuItem33.Text = name;
+                            this.toolStripMenuItem48.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x15:
-                            this.toolStripMenuItem34.Text = str2;
-                            this.toolStripMenuItem49.Text = str;
-                            a++;
+                            this.toolStripMenuItem34.Text = name;
+                            this.toolStripMenuItem49.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x16:
-                            this.toolStripMenuItem35.Text = str2;
-                            this.toolStripMenuItem50.Text = str;
-                            a++;
+                            this.toolStripMenuItem35.Text = name;
+                            this.toolStripMenuItem50.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x17:
-                            this.toolStripMenuItem36.Text = str2;
-                            this.toolStripMenuItem51.Text = str;
-                            a++;
+                            this.toolStripMenuItem36.Text = name;
+                            this.toolStripMenuItem51.Text = path;
+                            lineNumber++;
                             break;
 
                         case 0x18:
-                            this.toolStripMenuItem37.Text = str2;
-                            this.toolStripMenuItem52.Text = str;
-                            a++;
+                            this.toolStripMenuItem37.Text = name;
+                            this.toolStripMenuItem52.Text = path;
+                            lineNumber++;
                             break;
                     }
                 }
@@ -1393,7 +1395,7 @@ namespace ff
             this.axShockwaveFlash1.Play();
         }
 
-        private void toolStripMenuItem4_Click_1(object sender, EventArgs e)
+        private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
             richTextBox1.Text = toolStripMenuItem14.Text;
             label2.Text = toolStripMenuItem4.Text;
@@ -1581,97 +1583,97 @@ namespace ff
                 // The chosen name also replaces label2, so a later registration offers it again as
                 // the default.
                 label2.Text = FavoritesName1.textBox1.Text;
-                string ss = richTextBox1.Text;
+                string path = richTextBox1.Text;
                 // Fills the first favourite slot with an empty name, checking 23 up to 37. Slots
                 // emptied by the edit dialog are reused before later ones.
                 if (toolStripMenuItem23.Text == "")
                 {
                     toolStripMenuItem23.Text = label2.Text;
-                    toolStripMenuItem38.Text = ss;
+                    toolStripMenuItem38.Text = path;
                 }
                 else
                     if (toolStripMenuItem24.Text == "")
                         {
                             toolStripMenuItem24.Text = label2.Text;
-                            toolStripMenuItem39.Text = ss;
+                            toolStripMenuItem39.Text = path;
                         }
                     else
                         if (toolStripMenuItem25.Text == "")
                             {
                                 toolStripMenuItem25.Text = label2.Text;
-                                toolStripMenuItem40.Text = ss;
+                                toolStripMenuItem40.Text = path;
                             }
                         else
                             if (toolStripMenuItem26.Text == "")
                                 {
                                     toolStripMenuItem26.Text = label2.Text;
-                                    toolStripMenuItem41.Text = ss;
+                                    toolStripMenuItem41.Text = path;
                                 }
                             else
                                 if (toolStripMenuItem27.Text == "")
                                     {
                                         toolStripMenuItem27.Text = label2.Text;
-                                        toolStripMenuItem42.Text = ss;
+                                        toolStripMenuItem42.Text = path;
                                     }
                                 else
                                     if (toolStripMenuItem28.Text == "")
                                         {
                                             toolStripMenuItem28.Text = label2.Text;
-                                            toolStripMenuItem43.Text = ss;
+                                            toolStripMenuItem43.Text = path;
                                         }
                                     else
                                         if (toolStripMenuItem29.Text == "")
                                             {
                                                 toolStripMenuItem29.Text = label2.Text;
-                                                toolStripMenuItem44.Text = ss;
+                                                toolStripMenuItem44.Text = path;
                                             }
                                         else
                                             if (toolStripMenuItem30.Text == "")
                                                 {
                                                     toolStripMenuItem30.Text = label2.Text;
-                                                    toolStripMenuItem45.Text = ss;
+                                                    toolStripMenuItem45.Text = path;
                                                 }
                                             else
                                                 if (toolStripMenuItem31.Text == "")
                                                 {
                                                     toolStripMenuItem31.Text = label2.Text;
-                                                    toolStripMenuItem46.Text = ss;
+                                                    toolStripMenuItem46.Text = path;
                                                 }
                                                 else
                                                     if (toolStripMenuItem32.Text == "")
                                                     {
                                                         toolStripMenuItem32.Text = label2.Text;
-                                                        toolStripMenuItem47.Text = ss;
+                                                        toolStripMenuItem47.Text = path;
                                                     }
                                                     else
                                                         if (toolStripMenuItem33.Text == "")
                                                         {
                                                             toolStripMenuItem33.Text = label2.Text;
-                                                            toolStripMenuItem48.Text = ss;
+                                                            toolStripMenuItem48.Text = path;
                                                         }
                                                         else
                                                             if (toolStripMenuItem34.Text == "")
                                                             {
                                                                 toolStripMenuItem34.Text = label2.Text;
-                                                                toolStripMenuItem49.Text = ss;
+                                                                toolStripMenuItem49.Text = path;
                                                             }
                                                             else
                                                                 if (toolStripMenuItem35.Text == "")
                                                                 {
                                                                     toolStripMenuItem35.Text = label2.Text;
-                                                                    toolStripMenuItem50.Text = ss;
+                                                                    toolStripMenuItem50.Text = path;
                                                                 }
                                                                 else
                                                                     if (toolStripMenuItem36.Text == "")
                                                                     {
                                                                         toolStripMenuItem36.Text = label2.Text;
-                                                                        toolStripMenuItem51.Text = ss;
+                                                                        toolStripMenuItem51.Text = path;
                                                                     }
                                                                     else
                                                                         if (toolStripMenuItem37.Text == "")
                                                                         {
                                                                             toolStripMenuItem37.Text = label2.Text;
-                                                                            toolStripMenuItem52.Text = ss;
+                                                                            toolStripMenuItem52.Text = path;
                                                                         }
                                                                         else                 
                 {
